@@ -6,6 +6,8 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class CisloZapisnicePom : ValidationSectionBase
     {
+        private string _CisloZapisnice;
+
         /// <summary>
         /// This holder class wraps one value so that SekciaCisloZapisnice can keep it in a list;
         /// each list item carries one CisloZapisnice.
@@ -22,6 +24,9 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaCisloZapisnice : ValidationSectionBase
     {
+        private List<CisloZapisnicePom> _CisloZapisnicePom;
+        private string _DatumVydaniaZapisnice;
+
         /// <summary>
         /// The list is returned as assigned, so it may be null, empty or hold several items. Code
         /// that reads it has to cope with all three.
@@ -48,6 +53,9 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SpecifickeInformacieKTechnikovi : ValidationSectionBase
     {
+        private string _StupenVzdelania;
+        private string _StupenVzdelaniaItemName;
+
         /// <summary>
         /// StupenVzdelania and StupenVzdelaniaItemName are stored independently. Setting one never
         /// updates the other, so a caller that changes the value must also set the matching
@@ -75,6 +83,11 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaCisloFO : ValidationSectionBase
     {
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
+
         /// <summary>
         /// technik kontroly originality - Číslo
         /// </summary>
@@ -122,6 +135,21 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class AdresaTrvBydl : ValidationSectionBase
     {
+        private string _Ulica;
+        private string _PSC;
+        private string _Stat;
+        private string _Okres;
+        private string _StatItemName;
+        private string _OkresNonCodeList;
+        private string _OkresItemName;
+        private string _Obec;
+        private string _Kraj;
+        private List<SekciaCisloFO> _SekciaCisloFO;
+        private string _KrajNonCodeList;
+        private string _KrajItemName;
+        private string _ObecNonCodeList;
+        private string _ObecItemName;
+
         /// <summary>
         /// technik kontroly originality - Ulica
         /// </summary>
@@ -252,6 +280,8 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaMeno : ValidationSectionBase
     {
+        private string _Meno;
+
         /// <summary>
         /// technik kontroly originality - Krstné meno
         /// </summary>
@@ -267,6 +297,9 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaTitulPM : ValidationSectionBase
     {
+        private string _TitulPM;
+        private string _TitulPMItemName;
+
         public string TitulPM
 		{
 			get { return _TitulPM; }
@@ -285,6 +318,8 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaPriezviskoFO : ValidationSectionBase
     {
+        private string _Priezvisko;
+
         /// <summary>
         /// technik kontroly originality - Priezvisko
         /// </summary>
@@ -300,6 +335,9 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaTitulZM : ValidationSectionBase
     {
+        private string _TitulZM;
+        private string _TitulZMItemName;
+
         public string TitulZM
 		{
 			get { return _TitulZM; }
@@ -318,6 +356,16 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaMenoPriezvisko : ValidationSectionBase
     {
+        private string _DN;
+        private string _RodneCislo;
+        private List<SekciaMeno> _SekciaMeno;
+        private List<SekciaTitulPM> _SekciaTitulPM;
+        private string _MN;
+        private List<SekciaPriezviskoFO> _SekciaPriezviskoFO;
+        private List<SekciaTitulZM> _SekciaTitulZM;
+        private string _MNNonCodeList;
+        private string _MNItemName;
+
         /// <summary>
         /// technik kontroly originality - Dátum narodenia
         /// </summary>
@@ -399,6 +447,10 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaInformacieOTechnikovi : ValidationSectionBase
     {
+        private List<SpecifickeInformacieKTechnikovi> _SpecifickeInformacieKTechnikovi;
+        private List<AdresaTrvBydl> _AdresaTrvBydl;
+        private List<SekciaMenoPriezvisko> _SekciaMenoPriezvisko;
+
         /// <summary>
         /// The technician data is split into three lists, and each one may be null or empty
         /// independently of the others.
@@ -429,6 +481,10 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SpecifickeInformacieKOpravnenejOsobe : ValidationSectionBase
     {
+        private string _PracoviskoKontrolyOriginality;
+        private string _IdentifikacneCislo;
+        private string _PracoviskoKontrolyOriginalityItemName;
+
         /// <summary>
         /// oprávnenej osobe - Číslo oprávnenia pracoviska kontroly originality
         /// </summary>
@@ -462,6 +518,8 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SkeciaMenoSO : ValidationSectionBase
     {
+        private string _MenoSO;
+
         /// <summary>
         /// oprávnená osoba - Krstné meno - meno štatutára prac
         /// </summary>
@@ -477,6 +535,9 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaTitulPMSO : ValidationSectionBase
     {
+        private string _TitulPMSO;
+        private string _TitulPMSOItemName;
+
         /// <summary>
         /// The title before the name and its ItemName are separate strings. They must be set
         /// together to stay consistent.
@@ -499,6 +560,8 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaPriezviskoSO : ValidationSectionBase
     {
+        private string _PriezviskoSO;
+
         /// <summary>
         /// oprávnená osoba - Priezvisko - Priezvisko štatutára. K prac.
         /// </summary>
@@ -514,6 +577,9 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaTitulZMSO : ValidationSectionBase
     {
+        private string _TitulZSO;
+        private string _TitulZSOItemName;
+
         public string TitulZSO
 		{
 			get { return _TitulZSO; }
@@ -532,6 +598,13 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class InformacieOpravnenejOsobe : ValidationSectionBase
     {
+        private List<SkeciaMenoSO> _SkeciaMenoSO;
+        private List<SekciaTitulPMSO> _SekciaTitulPMSO;
+        private string _TypStatutara;
+        private string _TypStatutaraItemName;
+        private List<SekciaPriezviskoSO> _SekciaPriezviskoSO;
+        private List<SekciaTitulZMSO> _SekciaTitulZMSO;
+
         /// <summary>
         /// The class and property name are spelled SkeciaMenoSO, unlike the other Sekcia types.
         /// Code that finds members by name has to use this exact spelling.
@@ -583,6 +656,11 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaCisloAS : ValidationSectionBase
     {
+        private string _SupCisloAS;
+        private string _lbl_lomkaAS;
+        private string _OrientCisloAS;
+        private string _lbl_CisloAS;
+
         /// <summary>
         /// Číslo pracoviska kontroly originality
         /// </summary>
@@ -621,6 +699,21 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class AdresaSidlaSpolocnosti : ValidationSectionBase
     {
+        private string _UlicaAS;
+        private string _PSCAS;
+        private string _StatAS;
+        private string _OkresAS;
+        private string _StatASItemName;
+        private string _OkresASNonCodeList;
+        private string _OkresASItemName;
+        private string _ObecAS;
+        private string _KrajAS;
+        private List<SekciaCisloAS> _SekciaCisloAS;
+        private string _KrajASNonCodeList;
+        private string _KrajASItemName;
+        private string _ObecASNonCodeList;
+        private string _ObecASItemName;
+
         /// <summary>
         /// Ulica - ulica v adrese sídla pravn. osoby
         /// </summary>
@@ -740,6 +833,11 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaIcoDic : ValidationSectionBase
     {
+        private string _ICO;
+        private string _PravnaForma;
+        private string _PravnaFormaItemName;
+        private string _DIC;
+
         /// <summary>
         /// Identifikačné číslo organizácie
         /// </summary>
@@ -785,6 +883,12 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class InformacieOOpravnenejOsobe : ValidationSectionBase
     {
+        private string _NazovSpolocnosti;
+        private List<SpecifickeInformacieKOpravnenejOsobe> _SpecifickeInformacieKOpravnenejOsobe;
+        private List<InformacieOpravnenejOsobe> _InformacieOpravnenejOsobe;
+        private List<AdresaSidlaSpolocnosti> _AdresaSidlaSpolocnosti;
+        private List<SekciaIcoDic> _SekciaIcoDic;
+
         /// <summary>
         /// Názov spoločnosti
         /// </summary>
@@ -832,6 +936,11 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaCisloPK : ValidationSectionBase
     {
+        private string _SupCisloPK;
+        private string _lbl_lomkaPK;
+        private string _OrientCisloPK;
+        private string _lbl_CisloPK;
+
         /// <summary>
         /// Číslo pracoviska kontroly originality
         /// </summary>
@@ -870,6 +979,21 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaAdresaStanicePracoviskaKontroly : ValidationSectionBase
     {
+        private string _UlicaPK;
+        private string _PSCPK;
+        private string _StatPK;
+        private string _OkresPK;
+        private string _StatPKItemName;
+        private string _OkresPKNonCodeList;
+        private string _OkresPKItemName;
+        private string _ObecPK;
+        private string _KrajPK;
+        private List<SekciaCisloPK> _SekciaCisloPK;
+        private string _KrajPKNonCodeList;
+        private string _KrajPKItemName;
+        private string _ObecPKNonCodeList;
+        private string _ObecPKItemName;
+
         /// <summary>
         /// Ulica - ulica stanice-pracoviska
         /// </summary>
@@ -986,6 +1110,9 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class SekciaRozsahOsvedcenia : ValidationSectionBase
     {
+        private string _KategoriaVozidla;
+        private string _KategoriaVozidlaItemName;
+
         /// <summary>
         /// Kategória vozidla
         /// </summary>
@@ -1008,6 +1135,13 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class ZMENA_ROZSAHU_OSVEDCENIA_TECHNIKA_KO : ValidationSectionBase
     {
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<SekciaCisloZapisnice> _SekciaCisloZapisnice;
+        private List<SekciaInformacieOTechnikovi> _SekciaInformacieOTechnikovi;
+        private List<InformacieOOpravnenejOsobe> _InformacieOOpravnenejOsobe;
+        private List<SekciaAdresaStanicePracoviskaKontroly> _SekciaAdresaStanicePracoviskaKontroly;
+        private List<SekciaRozsahOsvedcenia> _SekciaRozsahOsvedcenia;
+
         /// <summary>
         /// This is the root of the form. Each top-level section is a list that is returned exactly
         /// as assigned, including null, so consumers must null-check before iterating.

@@ -5,6 +5,8 @@ namespace eGO.ValidationTypes.FormVersion.v168
 {
     public partial class PrvaSekcia : ValidationSectionBase
     {
+        private string _ZiadostOZmenuRozsahuOsvedceniaTechnikaKontrolyOriginality;
+
         /// <summary>
         /// Žiadosť o zmenu rozsahu osvedčenia technika kontroly originality
         /// </summary>
